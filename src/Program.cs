@@ -14,6 +14,7 @@ namespace AlphaWarningScreen
             // The modal dialog is shown during construction, so loading waits for the user's
             // answer, and Run reads the stored result later.
             dialogResult = form.ShowDialog();
+            form.Dispose();
         }
 
         protected override int Run(string[] commandLine)

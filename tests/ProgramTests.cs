@@ -16,6 +16,7 @@ public class ProgramTests
         Xunit.Assert.Equal(0, Bentley.MstnPlatformNET.AddIn.Main(new[] { "AlphaWarningScreen.dll" }));
         System.Windows.Forms.Application.Idle -= idle;
         Xunit.Assert.Equal("FormAlphaWarning", shown.GetType().Name);
+        Xunit.Assert.True(shown.IsDisposed);
         return output.ToString().Trim();
     }
 
